@@ -953,6 +953,24 @@ namespace Neo.ApplicationFramework.Generated
             this.ConnectDataBindings();
         }
         
+        private void InitializeBeginInits()
+        {
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+        }
+        
+        private void InitializeEndInits()
+        {
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+        }
+        
+        /// <summary>
+        /// Connects Tags to the language engine, as Controller1 does.
+        /// </summary>
+        private void ApplyLanguageInternal()
+        {
+            new Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(Tags));
+        }
+        
         protected override void Dispose(bool disposing)
         {
             // Only the base implementation runs here. The data items and poll groups held by the
