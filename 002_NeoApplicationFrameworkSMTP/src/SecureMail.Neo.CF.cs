@@ -76,6 +76,7 @@ namespace Neo.ApplicationFramework.SMTP
             Smtp smtp = new Smtp();
             try
             {
+                smtp.Timeout = Timeout;
                 SslMode sslMode = SslMode.None;
                 // When encryption is Disabled, sslMode stays None and the allowed suites are left
                 // untouched.
@@ -85,9 +86,9 @@ namespace Neo.ApplicationFramework.SMTP
                     if (!AdvancedEncryption)
                         smtp.Settings.SslAllowedSuites = DefaultAllowedSuites;
                     if (EncryptionMode == SslEncryptionMode.STARTTLS)
-                        sslMode = SslMode.Implicit;
-                    else
                         sslMode = SslMode.Explicit;
+                    else
+                        sslMode = SslMode.Implicit;
                 }
 
                 MailMessage message = new MailMessage();
@@ -95,6 +96,7 @@ namespace Neo.ApplicationFramework.SMTP
                 message.From = new MailAddress(fromAddress, fromName);
                 message.Subject = subject;
                 message.BodyText = body;
+                message.DefaultCharset = Encoding.GetEncoding(EncodingCodePage);
 
                 // A null list means no attachments; paths that do not exist are skipped silently,
                 // not reported.
