@@ -1,5 +1,7 @@
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Resources;
 using System.Windows.Forms;
 using Neo.ApplicationFramework.Common.Runtime;
 using Neo.ApplicationFramework.Common.Toolkit;
@@ -50,6 +52,16 @@ namespace Tests
             Assert.Equal(new object[] { "DataItem66", "0:%IW16", BEDATATYPE.BeVT_I2 }, new object[] { tc1.Name, tc1.Address, tc1.DataType });
             Assert.Equal(new[] { "PollGroup1", "PollGroup2", "PollGroup3", "PollGroup4", "PollGroup5" }, globals.Tags.PollGroups.Select(group => group.Name));
             Assert.All(globals.Tags.PollGroups, group => Assert.Equal(500, group.Interval));
+        }
+
+        [Fact]
+        public void Screen1ViewIsBuiltWhereScreen1LoadsIt()
+        {
+            // Screen1 loads /elvetor;component/screen1.xaml, compiled to screen1.baml.
+            using (ResourceReader reader = new ResourceReader(typeof(Globals).Assembly.GetManifestResourceStream("elvetor.g.resources")))
+            {
+                Assert.Contains(reader.Cast<DictionaryEntry>(), entry => (string)entry.Key == "screen1.baml");
+            }
         }
 
         [Fact]

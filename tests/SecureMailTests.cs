@@ -104,7 +104,7 @@ namespace Tests
         }
 
         [Fact]
-        public void TimeoutEndsASessionThatTheServerNeverAnswers()
+        public async Task TimeoutEndsASessionThatTheServerNeverAnswers()
         {
             using (SmtpListener listener = new SmtpListener(answers: false))
             {
@@ -112,8 +112,8 @@ namespace Tests
                 smtp.Timeout = 1000;
                 Task<Exception> sending = Task.Run(() => Record.Exception(() => Send(smtp)));
 
-                Assert.True(sending.Wait(TimeSpan.FromSeconds(10)), "SendEmail did not time out");
-                Assert.Equal("Email could not be delivered", sending.Result.Message);
+                Assert.Same(sending, await Task.WhenAny(sending, Task.Delay(TimeSpan.FromSeconds(10))));
+                Assert.Equal("Email could not be delivered", (await sending).Message);
             }
         }
 
