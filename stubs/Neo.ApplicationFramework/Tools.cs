@@ -78,7 +78,6 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
             this.Name = name;
             this.Address = address;
             this.DataType = dataType;
-            this.Size = size;
         }
 
         public string Name { get; private set; }
@@ -86,8 +85,6 @@ namespace Neo.ApplicationFramework.Tools.OpcClient
         public string Address { get; private set; }
 
         public BEDATATYPE DataType { get; private set; }
-
-        public int Size { get; private set; }
 
         void ISupportInitialize.BeginInit()
         {
