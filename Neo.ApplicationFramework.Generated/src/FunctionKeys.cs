@@ -1000,7 +1000,7 @@ namespace Neo.ApplicationFramework.Generated
 		{
 			// The resource manager is created for this type, so resources are looked up under
 			// FunctionKeys.
-			var resourceManager = new MultiLanguageResourceManager(typeof (FunctionKeys));
+			new MultiLanguageResourceManager(typeof (FunctionKeys));
 		}
 
 

@@ -79,7 +79,7 @@ namespace Neo.ApplicationFramework.Generated
 		private void ApplyLanguageInternal ()
 		{
 			// this line connect the component to the 'Multiple Language' engine
-			global::Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager manager = new global::Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(ProjectImages));		}
+			new global::Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(ProjectImages));		}
 		
 		/// <summary>
 		/// This method is called when the language is changed.  It calls ApplyLanguageInternal() to

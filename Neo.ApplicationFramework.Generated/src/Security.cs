@@ -101,7 +101,7 @@ namespace Neo.ApplicationFramework.Generated
 		private void ApplyLanguageInternal ()
 		{
 			// this line connect the component to the 'Multiple Language' engine
-			global::Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager manager = new global::Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(Security));		}
+			new global::Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(Security));		}
 		
 		/// <summary>
 		/// This method is called when the language is changed.  It calls ApplyLanguageInternal() to

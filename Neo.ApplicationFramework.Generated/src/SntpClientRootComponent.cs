@@ -78,7 +78,7 @@ namespace Neo.ApplicationFramework.Generated
 		private void ApplyLanguageInternal ()
 		{
 			// this line connect the component to the 'Multiple Language' engine
-			global::Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager manager = new global::Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(SntpClientRootComponent));		}
+			new global::Neo.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(SntpClientRootComponent));		}
 		
 		/// <summary>
 		/// This method is called when the language is changed.  It calls ApplyLanguageInternal() to
