@@ -26,7 +26,7 @@ namespace Neo.ApplicationFramework.SMTP
         public SecureMailCF()
         {
             Port = 25;
-            Timeout = -1;
+            Timeout = System.Threading.Timeout.Infinite;
             EncodingCodePage = Encoding.UTF8.CodePage;
         }
 
