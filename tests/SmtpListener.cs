@@ -16,7 +16,7 @@ namespace Tests
     /// </summary>
     internal sealed class SmtpListener : IDisposable
     {
-        private static readonly Encoding Bytes = Encoding.GetEncoding(28591);
+        private static readonly Encoding Latin1 = Encoding.GetEncoding("iso-8859-1");
         private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
         private readonly MemoryStream received = new MemoryStream();
         private readonly Task session;
@@ -61,7 +61,7 @@ namespace Tests
 
         public MimeMessage Message
         {
-            get { return MimeMessage.Load(new MemoryStream(Bytes.GetBytes(this.Data))); }
+            get { return MimeMessage.Load(new MemoryStream(Latin1.GetBytes(this.Data))); }
         }
 
         /// <summary>
@@ -125,7 +125,7 @@ namespace Tests
 
         private static void Reply(Stream stream, string reply)
         {
-            byte[] bytes = Bytes.GetBytes(reply + "\r\n");
+            byte[] bytes = Latin1.GetBytes(reply + "\r\n");
             stream.Write(bytes, 0, bytes.Length);
         }
 
